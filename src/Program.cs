@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace MelmeVan
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Visual styles must be enabled before any control is created.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Run blocks until Form1 closes.
+            Application.Run(new Form1());
+        }
+    }
+}
