@@ -275,6 +275,8 @@ namespace MelmeVan
                         // The match is an exact string compare on the text before the first "::",
                         // so "07" does not match "7".
                         existingRecords.Remove(existingRecords[i]);
+                        // the next record has moved into index i, so check it on the next pass
+                        i--;
                         recordFound = true;
                         richTxtBoxMessageDisplay.Text = "record deleted";
                     }

@@ -128,6 +128,16 @@ namespace MelmeVan.Tests
         }
 
         [Fact]
+        public void DeleteRemovesEveryRecordWithThatTransactNumber()
+        {
+            Write("101", "20261201", "5501", "Saw", "9.99", "2", "20");
+            WriteTwo();
+            Set("txtBoxTransactNumberDelete", "101");
+            Click("btnDeleteARecordByTransactNumber");
+            Assert.Equal(new[] { "102::20261202::5502::Drill::45::1::45" }, File.ReadAllLines(file));
+        }
+
+        [Fact]
         public void CloseEmptiesTheBoxesAndKeepsTheFile()
         {
             WriteTwo();
