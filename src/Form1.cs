@@ -256,9 +256,6 @@ namespace MelmeVan
                 // close reader
                 reader.Close();
 
-                // open the file for output, overwriting its contents
-                writer = new StreamWriter(txtBoxFileName.Text, false);
-
                 // Once a match is seen this flag stops later non-matching records from replacing
                 // the "record deleted" message.
                 bool recordFound = false;
@@ -283,6 +280,9 @@ namespace MelmeVan
                     else if (!recordFound)
                         richTxtBoxMessageDisplay.Text = string.Format("no record with that transact number: {0} to delete", txtBoxTransactNumberDelete.Text);
                 }
+
+                // open the file for output, overwriting its contents
+                writer = new StreamWriter(txtBoxFileName.Text, false);
 
                 // write records to a updated file
                 for (int i = 0; i < existingRecords.Count; i++)

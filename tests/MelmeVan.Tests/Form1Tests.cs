@@ -124,6 +124,13 @@ namespace MelmeVan.Tests
             Click("btnDeleteARecordByTransactNumber");
             Assert.Equal(new[] { "102::20261202::5502::Drill::45::1::45" }, File.ReadAllLines(file));
             Assert.Equal("no record with that transact number: 10 to delete", Message);
+
+            // a blank line fails the delete before the file is emptied
+            File.AppendAllText(file, "\n");
+            Set("txtBoxTransactNumberDelete", "102");
+            Click("btnDeleteARecordByTransactNumber");
+            Assert.Equal(new[] { "102::20261202::5502::Drill::45::1::45", "" }, File.ReadAllLines(file));
+            Assert.StartsWith("exeption in delete a record", Message);
         }
 
         [Fact]
