@@ -153,6 +153,9 @@ namespace MelmeVan
                     }
                     catch (Exception exception)
                     {
+                        // dispose of stream if one has been opened
+                        if (writer != null) writer.Close();
+
                         richTxtBoxMessageDisplay.Text = String.Format("exeption opening file: {0}", exception.Message);
                     }
                 }
@@ -222,6 +225,9 @@ namespace MelmeVan
             }
             catch (Exception exception)
             {
+                // dispose of stream if one has been opened
+                if (reader != null) reader.Close();
+
                 richTxtBoxMessageDisplay.Text = string.Format("exeption displaying file data: {0}", exception.Message);
             }
         }   // close event handler btnDisplayData_Click
@@ -293,6 +299,9 @@ namespace MelmeVan
             }
             catch (Exception exception)
             {
+                // dispose of stream if one has been opened
+                if (writer != null) writer.Close();
+
                 richTxtBoxMessageDisplay.Text = string.Format("exeption in delete a record: {0}", exception.Message);
             }
         }   // close event handler btnDeleteARecordByTransactNumber_Click
