@@ -88,7 +88,7 @@ namespace MelmeVan
                 string fieldSeven = txtBoxAmount.Text;
 
                 // build record
-                record = String.Format("{0}::{1}::{2}::", fieldOne, fieldTwo, fieldThree) + String.Format("{0}::{1}::{2}::{3}", fieldFour, fieldFive, fieldSix, fieldSeven);
+                record = String.Format("{0}::{1}::{2}::{3}::{4}::{5}::{6}", fieldOne, fieldTwo, fieldThree, fieldFour, fieldFive, fieldSix, fieldSeven);
 
                 // The boxes are cleared only after WriteLine succeeds, so a failed write leaves
                 // the input in place to retry.
