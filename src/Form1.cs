@@ -52,21 +52,21 @@ namespace MelmeVan
             string strErrorChk = "";
 
             // test if text input is valid
-            int intValUpdate;
+            int intParsedValue;
             // Every number must parse in the current culture and fit an int, so text such as
             // "12/5" or a value above 2147483647 is rejected; all errors are gathered into one
             // message.
-            if (!int.TryParse(txtBoxTransactNumber.Text, out intValUpdate)) strErrorChk += "the transact number has to be an number\n";
-            if (!int.TryParse(txtBoxDate.Text, out intValUpdate)) strErrorChk += "the date has to be an number\n";
-            if (!int.TryParse(txtBoxSerialNumber.Text, out intValUpdate)) strErrorChk += "the serial number has to be an number\n";
+            if (!int.TryParse(txtBoxTransactNumber.Text, out intParsedValue)) strErrorChk += "the transact number has to be an number\n";
+            if (!int.TryParse(txtBoxDate.Text, out intParsedValue)) strErrorChk += "the date has to be an number\n";
+            if (!int.TryParse(txtBoxSerialNumber.Text, out intParsedValue)) strErrorChk += "the serial number has to be an number\n";
             // Only empty text is refused; a name of spaces passes.
             if (String.IsNullOrEmpty(txtBoxToolPurchased.Text)) strErrorChk += "the tool purchesed canèt be empty\n";
-            decimal decValUpdate;
+            decimal decParsedValue;
             // Price is the one decimal field, so "9.99" is accepted here while quantity and amount
             // must be whole numbers.
-            if (!decimal.TryParse(txtBoxPrice.Text, out decValUpdate)) strErrorChk += "the price has to be an number\n";
-            if (!int.TryParse(txtBoxQuantity.Text, out intValUpdate)) strErrorChk += "the quantity has to be an number\n";
-            if (!int.TryParse(txtBoxAmount.Text, out intValUpdate)) strErrorChk += "the amount has to be an number\n";
+            if (!decimal.TryParse(txtBoxPrice.Text, out decParsedValue)) strErrorChk += "the price has to be an number\n";
+            if (!int.TryParse(txtBoxQuantity.Text, out intParsedValue)) strErrorChk += "the quantity has to be an number\n";
+            if (!int.TryParse(txtBoxAmount.Text, out intParsedValue)) strErrorChk += "the amount has to be an number\n";
 
             // if anything wrong, display message otherwise write record
             if (strErrorChk != "")
